@@ -1,0 +1,14 @@
+using System.Web.Mvc;
+using System.Web.Routing;
+
+namespace MvcApplication1
+{
+    public class RouteConfig
+    {
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            routes.MapRoute("Default", "{controller}/{action}/{id}",
+                new { controller = "home", action = "Index", id = UrlParameter.Optional });
+        }
+    }
+}

@@ -1,0 +1,15 @@
+# Builds the site, starts it as the README does, checks its pages, then stops it.
+cd "$(dirname "$0")"
+dotnet build src >/tmp/build.log || { cat /tmp/build.log; echo "0 passed, 1 failed"; exit 1; }
+setsid sh start.sh >/tmp/site.log 2>&1 &
+site=$!
+trap 'kill -- -$site' EXIT
+pass=0 fail=0 n=0
+check() { # name, path, pattern for the body (newlines folded) and status code
+  got=$(curl -s -w ' %{http_code}' "127.0.0.1:8080$2" | tr '\n' ' ')
+  if grep -Eq "$3" <<<"$got"; then ((++pass)); else ((++fail)); echo "FAILED $1: ${got:0:300}"; fi
+}
+while [[ $(curl -s -o /dev/null -w %{http_code} 127.0.0.1:8080/) =~ ^(000|502)$ ]] && ((++n < 60)); do sleep 1; done
+check "Web API route" /api/student "controller named 'student'.* 404$"
+echo "$pass passed, $fail failed"
+((!fail))
