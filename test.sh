@@ -11,5 +11,8 @@ check() { # name, path, pattern for the body (newlines folded) and status code
 }
 while [[ $(curl -s -o /dev/null -w %{http_code} 127.0.0.1:8080/) =~ ^(000|502)$ ]] && ((++n < 60)); do sleep 1; done
 check "Web API route" /api/student "controller named 'student'.* 404$"
+check "home page" /home/ "<li>ayla</li> *<li>bram</li> *<li>corin</li> *<li>dalia</li> *<li>elin</li> *<li>farro</li> *<li>gideon</li>.* 200$"
+check "student page" /student/Details "Name: ayla.*Roll number: roll0001.*Semester: 7<.* 200$"
+check "/ is the home page" / "<li>gideon</li>.* 200$"
 echo "$pass passed, $fail failed"
 ((!fail))
